@@ -15,7 +15,8 @@ public class Program
         Console.WriteLine("MidB:   " + VBStrings.MidB(text, start));
         Console.WriteLine("RightB: " + VBStrings.RightB(text, count));
 
-        byte[] textBytes = Encoding.GetEncoding(932).GetBytes(text);
+        Encoding shiftJis = Encoding.GetEncoding(932);
+        byte[] textBytes = shiftJis.GetBytes(text);
         byte[] buffer = new byte[256];
         Array.Copy(textBytes, buffer, textBytes.Length);
         byte[] serial = Encoding.ASCII.GetBytes("SN0123456789");
@@ -23,7 +24,7 @@ public class Program
         Angou.MakeAngou(buffer, serial, buffer.Length, IV, SV);
         Console.WriteLine("Enciphered: " + BitConverter.ToString(buffer));
         Angou.RetAngou(buffer, serial, buffer.Length, IV, SV);
-        Console.WriteLine("Restored: " + Encoding.GetEncoding(932).GetString(buffer, 0, textBytes.Length));
+        Console.WriteLine("Restored: " + shiftJis.GetString(buffer, 0, textBytes.Length));
 
         byte[] packet = new byte[1028];
         int packetSize = packet.Length;
