@@ -5,7 +5,7 @@ public class Angou
 {
     public static int CreateR(int a, int x, int b, int l)
     {
-        return ((((a) * (x) + (b)) % (l)));
+        return (a * x + b) % l;
     }
 
     public static int CreateInit(byte[] sn)
@@ -77,7 +77,7 @@ public class Angou
         for (int t = 0; t < isize; t++)
         {
             i = CreateR(IV, i, SV, 65536);
-            xwm[t] = Convert.ToByte(((Convert.ToInt32((xwm[t] + 256))) - i / 256 % 256) % 256);
+            xwm[t] = Convert.ToByte((xwm[t] + 256 - i / 256 % 256) % 256);
         }
 
         return xwm;
