@@ -16,11 +16,11 @@ namespace SP_NApi
         [DllImport("sx32w.dll")] public static extern short RNBOsproRead(byte[] packet, int address, ref int data);
         [DllImport("sx32w.dll")] public static extern short RNBOsproExtendedRead(byte[] packet, int address, int data, ref byte accessCode);
         [DllImport("sx32w.dll")] public static extern short RNBOsproWrite(byte[] packet, int writePassword, short address, int data, byte accessCode);
-        [DllImport("sx32w.dll")] public static extern short RNBOsproOverwrite(byte[] packet, int writePassword, int OverwritePassword1, int OverwritePassword2, short address, int datum, byte accessCode);
+        [DllImport("sx32w.dll")] public static extern short RNBOsproOverwrite(byte[] packet, int writePassword, int overwritePassword1, int overwritePassword2, short address, int datum, byte accessCode);
         [DllImport("sx32w.dll")] public static extern short RNBOsproDecrement(byte[] packet, int writePassword, int address);
         [DllImport("sx32w.dll")] public static extern short RNBOsproActivate(byte[] packet, int writePassword, int applicationPassword1, int applicationPassword2, short address);
         [DllImport("sx32w.dll")] public static extern short RNBOsproQuery(byte[] packet, short address, byte[] queryString, byte[] response, long response32, short length);
-        [DllImport("sx32w.dll")] public static extern short RNBOsproGetHardLimit(byte[] packet, ref int hardlimi);
+        [DllImport("sx32w.dll")] public static extern short RNBOsproGetHardLimit(byte[] packet, ref int hardLimit);
         [DllImport("sx32w.dll")] public static extern short RNBOsproGetContactServer(byte[] packet, byte[] serverName, int bufferSize);
         [DllImport("sx32w.dll")] public static extern short RNBOsproSetContactServer(byte[] packet, string serverName);
         [DllImport("sx32w.dll")] public static extern short RNBOsproGetSubLicense(byte[] packet, short cellAddress);
